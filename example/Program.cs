@@ -1,0 +1,1 @@
+Console.WriteLine(new Calculator.CalculatorPolska().Calculate(args[0]));
