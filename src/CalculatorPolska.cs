@@ -26,11 +26,11 @@ public class CalculatorPolska
             else if (IsOperator(toProcess[i]))
             {
                 // Scanning right to left, the top of the stack is the left operand. Popping an
-                // empty stack throws InvalidOperationException, so an operator with no operand to
-                // its right fails.
+                // empty stack throws InvalidOperationException, so an operator with fewer than two
+                // operands to its right fails.
                 var item1 = stack.Pop();
                 if (!stack.TryPop(out var item2))
-                    item2 = item1*2;
+                    throw new InvalidOperationException("Operator without a second operand.");
                 switch (toProcess[i])
                 {
                     case "+":

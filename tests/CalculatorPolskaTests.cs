@@ -12,12 +12,12 @@ public class CalculatorPolskaTests
     [InlineData("/ 10 4", 2.5)]
     [InlineData("^ 2 10", 1024)]
     [InlineData("+  1  2", 3)]
-    [InlineData("- 5", -5)]
     public void FollowsRules(string input, double expected) =>
         Assert.Equal(expected, new CalculatorPolska().Calculate(input));
 
     [Theory]
     [InlineData("1 +")]
+    [InlineData("- 5")]
     [InlineData("")]
     public void ThrowsWithoutOperand(string input) =>
         Assert.Throws<InvalidOperationException>(() => new CalculatorPolska().Calculate(input));
