@@ -29,8 +29,7 @@ public class CalculatorPolska
                 // empty stack throws InvalidOperationException, so an operator with fewer than two
                 // operands to its right fails.
                 var item1 = stack.Pop();
-                if (!stack.TryPop(out var item2))
-                    throw new InvalidOperationException("Operator without a second operand.");
+                var item2 = stack.Pop();
                 switch (toProcess[i])
                 {
                     case "+":
